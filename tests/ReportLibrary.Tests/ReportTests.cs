@@ -70,6 +70,7 @@ namespace ReportLibrary.Tests
 
         [Theory]
         [InlineData(typeof(ZenvaraReport))]
+        [InlineData(typeof(ZenvaraReport2D))]
         public void FillingConstructorFillsNameParametersAndImages(Type reportType)
         {
             var scan = Scan();
@@ -129,6 +130,7 @@ namespace ReportLibrary.Tests
 
         [Theory]
         [InlineData(typeof(ZenvaraReport))]
+        [InlineData(typeof(ZenvaraReport2D))]
         public void LayoutShowsEveryParameterItDefines(Type reportType)
         {
             var report = (Report)Activator.CreateInstance(reportType);
