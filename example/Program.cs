@@ -11,7 +11,7 @@ using Telerik.Reporting;
 
 if (args.Length != 2)
 {
-    Console.Error.WriteLine("usage: Example <scan.json> ZenvaraReport|ZenvaraReport2D|Zenvara2DA4");
+    Console.Error.WriteLine("usage: Example <scan.json> ZenvaraReport|ZenvaraReport2D|CompteRendu|Zenvara2DA4");
     return 2;
 }
 
@@ -22,9 +22,7 @@ switch (args[1])
     case "ZenvaraReport": report = new ZenvaraReport(scan); break;
     case "Zenvara2DA4": report = new Zenvara2DA4(scan); break;
     case "ZenvaraReport2D": report = new ZenvaraReport2D(scan); break;
-    case "CompteRendu":
-        Console.Error.WriteLine(args[1] + " is not built yet: its layout is still missing.");
-        return 2;
+    case "CompteRendu": report = new CompteRendu(scan); break;
     default:
         Console.Error.WriteLine("unknown report: " + args[1]);
         return 2;

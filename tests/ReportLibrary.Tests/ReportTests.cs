@@ -71,6 +71,7 @@ namespace ReportLibrary.Tests
         [Theory]
         [InlineData(typeof(ZenvaraReport))]
         [InlineData(typeof(ZenvaraReport2D))]
+        [InlineData(typeof(CompteRendu))]
         public void FillingConstructorFillsNameParametersAndImages(Type reportType)
         {
             var scan = Scan();
@@ -131,6 +132,7 @@ namespace ReportLibrary.Tests
         [Theory]
         [InlineData(typeof(ZenvaraReport))]
         [InlineData(typeof(ZenvaraReport2D))]
+        [InlineData(typeof(CompteRendu))]
         public void LayoutShowsEveryParameterItDefines(Type reportType)
         {
             var report = (Report)Activator.CreateInstance(reportType);
