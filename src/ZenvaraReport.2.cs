@@ -1663,7 +1663,7 @@ namespace ReportLibrary
             styleRule1.Style.Padding.Right = Telerik.Reporting.Drawing.Unit.Point(2D);
             this.StyleSheet.AddRange(new Telerik.Reporting.Drawing.StyleRule[] {
             styleRule1});
-            this.Width = Telerik.Reporting.Drawing.Unit.Cm(21.125D);
+            this.Width = Telerik.Reporting.Drawing.Unit.Cm(21D);
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
         }
     }

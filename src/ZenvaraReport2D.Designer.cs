@@ -1033,7 +1033,7 @@ namespace ReportLibrary
             this.ReportParameters.Add(reportParameter42);
             this.ReportParameters.Add(reportParameter43);
             this.ReportParameters.Add(reportParameter44);
-            this.Width = Unit.Cm(21.125D);
+            this.Width = Unit.Cm(21D);
             ((ISupportInitialize)(this)).EndInit();
         }
     }

@@ -144,6 +144,8 @@ namespace ReportLibrary.Tests
 
             Assert.Equal(44, bound.Count);
             Assert.Equal(report.ReportParameters.Select(p => p.Name).OrderBy(n => n), bound.OrderBy(n => n));
+            // A4 portrait with zero margins leaves 21 cm: a wider body spills onto extra pages.
+            Assert.InRange(report.Width.Value, 0, 21);
         }
     }
 }
