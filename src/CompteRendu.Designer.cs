@@ -7,7 +7,7 @@ namespace ReportLibrary
     public partial class CompteRendu
     {
         /// <summary>
-        /// ZenvaraReport's first three pages (ZenvaraReport.2.cs) in plain form, then the detail section
+        /// ZenvaraReport's first three pages (ZenvaraReport.Designer.cs) in plain form, then the detail section
         /// with the four real-size prints. The static art is missing, so those picture boxes, pictureBox1
         /// and pbLogo have no value; the text of textBox12 is not known.
         /// </summary>

@@ -7,7 +7,7 @@ namespace ReportLibrary
     public partial class ZenvaraReport2D
     {
         /// <summary>
-        /// The layout of ZenvaraReport (ZenvaraReport.2.cs) in plain form, titled for the 2D scanner.
+        /// The layout of ZenvaraReport (ZenvaraReport.Designer.cs) in plain form, titled for the 2D scanner.
         /// The static art is missing, so those picture boxes and pbLogo have no value.
         /// </summary>
         private void InitializeComponent()
