@@ -195,60 +195,60 @@ namespace ReportLibrary
 
                 #region Standard values
                 //Global parameters
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["ClientCode"].Value = obj.ClientCode;
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["ClientName"].Value = obj.ClientName;
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["Profession"].Value = obj.Profession;
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["Address"].Value = obj.Address;
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["Phone"].Value = obj.PhoneNumber;
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["Mobile"].Value = obj.MobileNumber;
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["Email"].Value = obj.MailAddress;
+                this.Report.ReportParameters["ClientCode"].Value = obj.ClientCode;
+                this.Report.ReportParameters["ClientName"].Value = obj.ClientName;
+                this.Report.ReportParameters["Profession"].Value = obj.Profession;
+                this.Report.ReportParameters["Address"].Value = obj.Address;
+                this.Report.ReportParameters["Phone"].Value = obj.PhoneNumber;
+                this.Report.ReportParameters["Mobile"].Value = obj.MobileNumber;
+                this.Report.ReportParameters["Email"].Value = obj.MailAddress;
 
                 //Client parameters
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["AnalyseDate"].Value = obj.AnalyseDate;
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["LastName"].Value = obj.LastName ;
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["FirstName"].Value = obj.FirstName;
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["BirthDate"].Value = obj.BirthDate;
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["Gender"].Value = obj.Gender;
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["ShoeSize"].Value = obj.ShoeSize;
+                this.Report.ReportParameters["AnalyseDate"].Value = obj.AnalyseDate;
+                this.Report.ReportParameters["LastName"].Value = obj.LastName;
+                this.Report.ReportParameters["FirstName"].Value = obj.FirstName;
+                this.Report.ReportParameters["BirthDate"].Value = obj.BirthDate;
+                this.Report.ReportParameters["Gender"].Value = obj.Gender;
+                this.Report.ReportParameters["ShoeSize"].Value = obj.ShoeSize;
 
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["FootLengthL"].Value = obj.LeftFootLength;
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["ArchLengthL"].Value = obj.LeftArchLength;
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["M1LengthL"].Value = obj.LeftM1Length;
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["M5LengthL"].Value = obj.LeftM5Length;
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["HeelCenterLengthL"].Value = obj.LeftHeelLength;
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["ArchLatLengthL"].Value = obj.LeftLateralArchLength;
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["ArchMedLengthL"].Value = obj.LeftMedialArchLength;
+                this.Report.ReportParameters["FootLengthL"].Value = obj.LeftFootLength;
+                this.Report.ReportParameters["ArchLengthL"].Value = obj.LeftArchLength;
+                this.Report.ReportParameters["M1LengthL"].Value = obj.LeftM1Length;
+                this.Report.ReportParameters["M5LengthL"].Value = obj.LeftM5Length;
+                this.Report.ReportParameters["HeelCenterLengthL"].Value = obj.LeftHeelLength;
+                this.Report.ReportParameters["ArchLatLengthL"].Value = obj.LeftLateralArchLength;
+                this.Report.ReportParameters["ArchMedLengthL"].Value = obj.LeftMedialArchLength;
 
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["FootLengthR"].Value = obj.RightFootLength;
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["ArchLengthR"].Value = obj.RightArchLength;
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["M1LengthR"].Value = obj.RightM1Length;
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["M5LengthR"].Value = obj.RightM5Length;
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["HeelCenterLengthR"].Value = obj.RightHeelLength;
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["ArchLatLengthR"].Value = obj.RightLateralArchLength;
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["ArchMedLengthR"].Value = obj.RightMedialArchLength;
+                this.Report.ReportParameters["FootLengthR"].Value = obj.RightFootLength;
+                this.Report.ReportParameters["ArchLengthR"].Value = obj.RightArchLength;
+                this.Report.ReportParameters["M1LengthR"].Value = obj.RightM1Length;
+                this.Report.ReportParameters["M5LengthR"].Value = obj.RightM5Length;
+                this.Report.ReportParameters["HeelCenterLengthR"].Value = obj.RightHeelLength;
+                this.Report.ReportParameters["ArchLatLengthR"].Value = obj.RightLateralArchLength;
+                this.Report.ReportParameters["ArchMedLengthR"].Value = obj.RightMedialArchLength;
 
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["FrontFootWidthL"].Value = obj.LeftFrontFootWidth;
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["HeelWidthL"].Value = obj.LeftHeelWidth;
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["MiddleFootWidthL"].Value = obj.LeftMedialFootWidth;
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["M1M5WidthL"].Value = obj.LeftM1M5Width;
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["ArchWidthL"].Value = obj.LeftArchWidth;
+                this.Report.ReportParameters["FrontFootWidthL"].Value = obj.LeftFrontFootWidth;
+                this.Report.ReportParameters["HeelWidthL"].Value = obj.LeftHeelWidth;
+                this.Report.ReportParameters["MiddleFootWidthL"].Value = obj.LeftMedialFootWidth;
+                this.Report.ReportParameters["M1M5WidthL"].Value = obj.LeftM1M5Width;
+                this.Report.ReportParameters["ArchWidthL"].Value = obj.LeftArchWidth;
 
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["FrontFootWidthR"].Value = obj.RightFrontFootWidth;
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["HeelWidthR"].Value = obj.RightHeelWidth;
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["MiddleFootWidthR"].Value = obj.RightMedialFootWidth;
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["M1M5WidthR"].Value = obj.RightM1M5Width;
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["ArchWidthR"].Value = obj.RightArchWidth;
+                this.Report.ReportParameters["FrontFootWidthR"].Value = obj.RightFrontFootWidth;
+                this.Report.ReportParameters["HeelWidthR"].Value = obj.RightHeelWidth;
+                this.Report.ReportParameters["MiddleFootWidthR"].Value = obj.RightMedialFootWidth;
+                this.Report.ReportParameters["M1M5WidthR"].Value = obj.RightM1M5Width;
+                this.Report.ReportParameters["ArchWidthR"].Value = obj.RightArchWidth;
                  
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["AngleL"].Value = obj.LeftToeAngle;
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["AngleR"].Value = obj.RightToeAngle;
+                this.Report.ReportParameters["AngleL"].Value = obj.LeftToeAngle;
+                this.Report.ReportParameters["AngleR"].Value = obj.RightToeAngle;
 
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["ArchHeightL"].Value = obj.LeftArchHeight;
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["ArchHeightR"].Value = obj.RightArchHeight;
+                this.Report.ReportParameters["ArchHeightL"].Value = obj.LeftArchHeight;
+                this.Report.ReportParameters["ArchHeightR"].Value = obj.RightArchHeight;
 
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["CommentLeft"].Value = obj.LeftComment;
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["CommentRight"].Value = obj.RightComment;
+                this.Report.ReportParameters["CommentLeft"].Value = obj.LeftComment;
+                this.Report.ReportParameters["CommentRight"].Value = obj.RightComment;
 
-                ((Telerik.Reporting.ReportParameterCollectionBase<Telerik.Reporting.ReportParameter>)(this.Report.ReportParameters))["CommentGlobal"].Value = obj.GlobalComment;
+                this.Report.ReportParameters["CommentGlobal"].Value = obj.GlobalComment;
 
                 // Images skip the parameters and are written straight to their picture boxes. Left
                 // and right are separate properties and separate boxes, so swapping a pair here
