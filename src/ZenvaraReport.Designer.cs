@@ -269,7 +269,7 @@ namespace ReportLibrary
             pictureBox4.Style.Padding.Left = Telerik.Reporting.Drawing.Unit.Cm(0.30000001192092896D);
             pictureBox4.Style.Padding.Right = Telerik.Reporting.Drawing.Unit.Cm(0.69999995231628418D);
             pictureBox4.Style.Padding.Top = Telerik.Reporting.Drawing.Unit.Cm(0.30000001192092896D);
-            pictureBox4.Value = ((object)(resources.GetObject("pictureBox4.Value")));
+            pictureBox4.Value = resources.GetObject("pictureBox4.Value");
             // 
             // txtLastName
             // 
@@ -362,7 +362,7 @@ namespace ReportLibrary
             pictureBox5.Name = "pictureBox5";
             pictureBox5.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(1.1000000238418579D), Telerik.Reporting.Drawing.Unit.Cm(1.1000000238418579D));
             pictureBox5.Sizing = Telerik.Reporting.Drawing.ImageSizeMode.ScaleProportional;
-            pictureBox5.Value = ((object)(resources.GetObject("pictureBox5.Value")));
+            pictureBox5.Value = resources.GetObject("pictureBox5.Value");
             pbRight.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(0.46099999547004709D), Telerik.Reporting.Drawing.Unit.Cm(10.408999443054199D));
             pbRight.MimeType = "";
             pbRight.Name = "pbRight";
@@ -510,7 +510,7 @@ namespace ReportLibrary
             pictureBox8.Name = "pictureBox8";
             pictureBox8.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(1.1000000238418579D), Telerik.Reporting.Drawing.Unit.Cm(1.1000000238418579D));
             pictureBox8.Sizing = Telerik.Reporting.Drawing.ImageSizeMode.ScaleProportional;
-            pictureBox8.Value = ((object)(resources.GetObject("pictureBox8.Value")));
+            pictureBox8.Value = resources.GetObject("pictureBox8.Value");
             pbLeftHeel.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(5.425000190734863D), Telerik.Reporting.Drawing.Unit.Cm(2.2239999771118164D));
             pbLeftHeel.MimeType = "";
             pbLeftHeel.Name = "pbLeftHeel";
@@ -522,7 +522,7 @@ namespace ReportLibrary
             pictureBox9.Name = "pictureBox9";
             pictureBox9.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(1.1000000238418579D), Telerik.Reporting.Drawing.Unit.Cm(1.1000000238418579D));
             pictureBox9.Sizing = Telerik.Reporting.Drawing.ImageSizeMode.ScaleProportional;
-            pictureBox9.Value = ((object)(resources.GetObject("pictureBox9.Value")));
+            pictureBox9.Value = resources.GetObject("pictureBox9.Value");
             textBox22.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(20.125D), Telerik.Reporting.Drawing.Unit.Cm(28.323999404907227D));
             textBox22.Name = "textBox22";
             textBox22.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(0.5589997172355652D), Telerik.Reporting.Drawing.Unit.Cm(0.59999949999999995D));
@@ -1052,7 +1052,7 @@ namespace ReportLibrary
             pictureBox13.Name = "pictureBox13";
             pictureBox13.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(1.1000000238418579D), Telerik.Reporting.Drawing.Unit.Cm(1.1000000238418579D));
             pictureBox13.Sizing = Telerik.Reporting.Drawing.ImageSizeMode.ScaleProportional;
-            pictureBox13.Value = ((object)(resources.GetObject("pictureBox13.Value")));
+            pictureBox13.Value = resources.GetObject("pictureBox13.Value");
             textBox33.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(10.199999809265137D), Telerik.Reporting.Drawing.Unit.Cm(4.8000001907348633D));
             textBox33.Name = "textBox33";
             textBox33.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(0.5589997172355652D), Telerik.Reporting.Drawing.Unit.Cm(0.59999949999999995D));
@@ -1190,7 +1190,7 @@ namespace ReportLibrary
             pictureBox15.Name = "pictureBox15";
             pictureBox15.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(1.1000000238418579D), Telerik.Reporting.Drawing.Unit.Cm(1.1000000238418579D));
             pictureBox15.Sizing = Telerik.Reporting.Drawing.ImageSizeMode.ScaleProportional;
-            pictureBox15.Value = ((object)(resources.GetObject("pictureBox15.Value")));
+            pictureBox15.Value = resources.GetObject("pictureBox15.Value");
             textBox38.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(0.40000036358833313D), Telerik.Reporting.Drawing.Unit.Cm(17.799999237060547D));
             textBox38.Name = "textBox38";
             textBox38.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(6.5D), Telerik.Reporting.Drawing.Unit.Cm(0.59999949999999995D));
@@ -1308,7 +1308,7 @@ namespace ReportLibrary
             pbRealSizeLeft.Sizing = Telerik.Reporting.Drawing.ImageSizeMode.Center;
             pbRealSizeLeft.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Center;
             pbRealSizeLeft.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
-            pbRealSizeLeft.Value = ((object)(resources.GetObject("pbRealSizeLeft.Value")));
+            pbRealSizeLeft.Value = resources.GetObject("pbRealSizeLeft.Value");
             // 
             // groupFooterSection4
             // 
@@ -1327,7 +1327,7 @@ namespace ReportLibrary
             pbRealSizeRight.Name = "pbRealSizeRight";
             pbRealSizeRight.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(21D), Telerik.Reporting.Drawing.Unit.Cm(29.700000762939453D));
             pbRealSizeRight.Sizing = Telerik.Reporting.Drawing.ImageSizeMode.Center;
-            pbRealSizeRight.Value = ((object)(resources.GetObject("pbRealSizeRight.Value")));
+            pbRealSizeRight.Value = resources.GetObject("pbRealSizeRight.Value");
             // 
             // groupFooterSection5
             // 
@@ -1348,7 +1348,7 @@ namespace ReportLibrary
             pbRealSizeLeft2.Sizing = Telerik.Reporting.Drawing.ImageSizeMode.Center;
             pbRealSizeLeft2.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Center;
             pbRealSizeLeft2.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
-            pbRealSizeLeft2.Value = ((object)(resources.GetObject("pbRealSizeLeft2.Value")));
+            pbRealSizeLeft2.Value = resources.GetObject("pbRealSizeLeft2.Value");
             // 
             // groupFooterSection6
             // 
@@ -1367,7 +1367,7 @@ namespace ReportLibrary
             pbRealSizeRight2.Name = "pbRealSizeRight2";
             pbRealSizeRight2.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(21D), Telerik.Reporting.Drawing.Unit.Cm(29.700000762939453D));
             pbRealSizeRight2.Sizing = Telerik.Reporting.Drawing.ImageSizeMode.Center;
-            pbRealSizeRight2.Value = ((object)(resources.GetObject("pbRealSizeRight2.Value")));
+            pbRealSizeRight2.Value = resources.GetObject("pbRealSizeRight2.Value");
             // 
             // detail
             // 
@@ -1424,7 +1424,7 @@ namespace ReportLibrary
             pictureBox3.Name = "pictureBox3";
             pictureBox3.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(1.2000000476837158D), Telerik.Reporting.Drawing.Unit.Cm(1.2000000476837158D));
             pictureBox3.Sizing = Telerik.Reporting.Drawing.ImageSizeMode.ScaleProportional;
-            pictureBox3.Value = ((object)(resources.GetObject("pictureBox3.Value")));
+            pictureBox3.Value = resources.GetObject("pictureBox3.Value");
             txtAddress.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(13.45D), Telerik.Reporting.Drawing.Unit.Cm(0.24099999666213987D));
             txtAddress.Name = "txtAddress";
             txtAddress.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(4.7999997138977051D), Telerik.Reporting.Drawing.Unit.Cm(0.89999980354309082D));
@@ -1436,7 +1436,7 @@ namespace ReportLibrary
             pictureBox2.Name = "pictureBox2";
             pictureBox2.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(1.2000000476837158D), Telerik.Reporting.Drawing.Unit.Cm(1.2000000476837158D));
             pictureBox2.Sizing = Telerik.Reporting.Drawing.ImageSizeMode.ScaleProportional;
-            pictureBox2.Value = ((object)(resources.GetObject("pictureBox2.Value")));
+            pictureBox2.Value = resources.GetObject("pictureBox2.Value");
             txtClientName.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(3.8499999046325684D), Telerik.Reporting.Drawing.Unit.Cm(1.6929999589920044D));
             txtClientName.Name = "txtClientName";
             txtClientName.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(6.3000001907348633D), Telerik.Reporting.Drawing.Unit.Cm(0.5D));
@@ -1459,7 +1459,7 @@ namespace ReportLibrary
             pbLogo.Name = "pbLogo";
             pbLogo.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(2.5999999046325684D), Telerik.Reporting.Drawing.Unit.Cm(3D));
             pbLogo.Sizing = Telerik.Reporting.Drawing.ImageSizeMode.ScaleProportional;
-            pbLogo.Value = ((object)(resources.GetObject("pbLogo.Value")));
+            pbLogo.Value = resources.GetObject("pbLogo.Value");
             // 
             // ZenvaraReport
             // 
